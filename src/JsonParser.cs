@@ -20,9 +20,9 @@ namespace JSONParser
             try
             {
                 var content = FileHandler.FileHandler.LoadFileToString(this._filePath);
-                // A null or empty file skips deserialization, so the caller gets an empty list,
+                // A null, empty or blank file skips deserialization, so the caller gets an empty list,
                 // not null.
-                if (!string.IsNullOrEmpty(content))
+                if (!string.IsNullOrWhiteSpace(content))
                 {
                     items = DeserializeJsonToList(content);
                 }

@@ -27,11 +27,15 @@ namespace JSONParser.Tests
         }
 
         [Fact]
-        public void GetItemsGivesAnEmptyListForAnEmptyFile()
+        public void GetItemsGivesAnEmptyListForAnEmptyOrBlankFile()
         {
             IJsonParser<Part> parser = new JsonParser<Part>(Path.GetTempFileName());
 
             Assert.Empty(parser.GetItems());
+
+            var blank = Path.GetTempFileName();
+            File.WriteAllText(blank, " \n");
+            Assert.Empty(new JsonParser<Part>(blank).GetItems());
         }
 
         [Fact]
