@@ -41,8 +41,7 @@ namespace JSONParser
         private List<T> DeserializeJsonToList(string json)
         {
             // Json text "null" deserializes to null, which is returned as is.
-            var list = JsonConvert.DeserializeObject<List<T>>(json);
-            return list;
+            return JsonConvert.DeserializeObject<List<T>>(json);
         }
     }
 }
